@@ -21,11 +21,32 @@ namespace Si7020_I2CS.Tests
                 Host = host;
             }
 
-            public void LogText(string text) { Log.Add(text); Host.LogText(text); }
-            public byte GetDefaultAddress() { return Host.GetDefaultAddress(); }
-            public byte GetPort() { return Host.GetPort(); }
-            public void SetPort(byte port) { PortsSet.Add(port); Host.SetPort(port); }
-            public byte[] Send(byte[] data, int readCount) { return Host.Send(data, readCount); }
+            public void LogText(string text)
+            {
+                Log.Add(text);
+                Host.LogText(text);
+            }
+
+            public byte GetDefaultAddress()
+            {
+                return Host.GetDefaultAddress();
+            }
+
+            public byte GetPort()
+            {
+                return Host.GetPort();
+            }
+
+            public void SetPort(byte port)
+            {
+                PortsSet.Add(port);
+                Host.SetPort(port);
+            }
+
+            public byte[] Send(byte[] data, int readCount)
+            {
+                return Host.Send(data, readCount);
+            }
         }
 
         // Attach, then Show, as MyGUI does but not modal, so a test can click and read the controls.
