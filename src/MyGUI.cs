@@ -13,6 +13,7 @@ namespace Si7020_I2CS
             frmI2CS f = new frmI2CS();
             f.Attach(com);
             f.ShowDialog();
+            f.Dispose();
         }
     }
 }

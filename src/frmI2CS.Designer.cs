@@ -83,7 +83,7 @@ namespace Si7020_I2CS
             // 
             numAddress.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             numAddress.Location = new System.Drawing.Point(11, 21);
-            numAddress.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
+            numAddress.Maximum = new decimal(new int[] { 127, 0, 0, 0 });
             numAddress.Name = "numAddress";
             numAddress.Size = new System.Drawing.Size(82, 35);
             numAddress.TabIndex = 490;

@@ -63,7 +63,7 @@ namespace Si7020_I2CS
                 bool bIsData = false;
 
                 // Up to 10 tries, 100 ms apart, on the UI thread; a null or non-2-byte reply
-                // counts as a miss and leaves lbH unchanged.
+                // counts as a miss and leaves lbH unchanged. Ten misses show the error label.
                 while (!bIsData && sendCount < 10)
                 {
                     ReadData1 = CommObj.Send(new byte[] { Address, 0xe5 }, 2);
@@ -84,6 +84,10 @@ namespace Si7020_I2CS
                     //wait and try again
                     Thread.Sleep(100);
                     sendCount++;
+                }
+                if (!bIsData)
+                {
+                    _ERROR.Visible = true;
                 }
 
                 //read temp
@@ -113,11 +117,15 @@ namespace Si7020_I2CS
                     sendCount++;
                     Thread.Sleep(100);
                 }
+                if (!bIsData)
+                {
+                    _ERROR.Visible = true;
+                }
 
             }
             catch
             {
-                // Only an exception shows the error label; the next read hides it again.
+                // An exception shows the error label too; the next read hides it again.
                 _ERROR.Visible = true;
             }
            

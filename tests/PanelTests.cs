@@ -9,12 +9,14 @@ namespace Si7020_I2CS.Tests
 {
     public class PanelTests
     {
-        // The host's comm object as the stand-in from stubs/, with what the panel logs and sets kept.
+        // The host's comm object as the stand-in from stubs/, with what the panel logs and sets kept,
+        // and an adapter that can be unplugged.
         class RecordingComm : CommInterface
         {
             readonly SimulatedComm Host;
             public readonly List<string> Log = new List<string>();
             public readonly List<byte> PortsSet = new List<byte>();
+            public bool Unplugged;
 
             public RecordingComm(SimulatedComm host)
             {
@@ -45,6 +47,10 @@ namespace Si7020_I2CS.Tests
 
             public byte[] Send(byte[] data, int readCount)
             {
+                if (Unplugged)
+                {
+                    throw new InvalidOperationException("Adapter unplugged");
+                }
                 return Host.Send(data, readCount);
             }
         }
@@ -113,19 +119,22 @@ namespace Si7020_I2CS.Tests
         }
 
         [Fact]
-        public void ReadWithNoSensorLeavesValuesAndOverflowShowsError()
+        public void ReadThatFailsOrGetsNoAnswerKeepsValuesAndShowsError()
         {
-            WithPanel(new SimulatedComm(56.5, 41.01, 1), f =>
+            RecordingComm com = new RecordingComm(new SimulatedComm(56.5, 41.01, 1));
+            WithPanel(com, f =>
             {
+                f.btnReadCh0.PerformClick();
+                com.Unplugged = true;
+                f.btnReadCh0.PerformClick();
+                Assert.Equal("56.50", f.lbH.Text);
+                Assert.True(f._ERROR.Visible);
+
+                com.Unplugged = false;
                 f.numAddress.Value = 65;
                 f.btnReadCh0.PerformClick();
-                Assert.Equal("---", f.lbH.Text);
-                Assert.Equal("---", f.lbT.Text);
-                Assert.False(f._ERROR.Visible);
-
-                f.numAddress.Value = 200;
-                f.btnReadCh0.PerformClick();
-                Assert.Equal("---", f.lbH.Text);
+                Assert.Equal("56.50", f.lbH.Text);
+                Assert.Equal("41.01", f.lbT.Text);
                 Assert.True(f._ERROR.Visible);
             });
         }
