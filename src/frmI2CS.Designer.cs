@@ -200,7 +200,7 @@ namespace Si7020_I2CS
             Name = "frmI2CS";
             Text = "Si7020/Si7021 Control Panel";
             FormClosing += new FormClosingEventHandler(frmI2CS_FormClosing);
-            Load += new System.EventHandler(frmADC081C_Load);
+            Load += new System.EventHandler(frmI2CS_Load);
             GroupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)numAddress).EndInit();
             groupBox3.ResumeLayout(false);

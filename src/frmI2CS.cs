@@ -16,7 +16,7 @@ namespace Si7020_I2CS
             InitializeComponent();
         }
         
-        private void frmADC081C_Load(object sender, EventArgs e)
+        private void frmI2CS_Load(object sender, EventArgs e)
         {
             this.CommObj.LogText("GUI Opened");
             // Runs after Attach, so CommObj is set here. Setting numPort raises
