@@ -25,7 +25,7 @@ namespace Si7020_I2CS
         internal GroupBox GroupBox2;
         internal NumericUpDown numAddress;
         internal Label _ERROR;
-        internal Button btnReadCh0;
+        internal Button btnRead;
         internal Label label1;
         internal Label lbH;
         internal Label lbT;
@@ -44,7 +44,7 @@ namespace Si7020_I2CS
             GroupBox2 = new GroupBox();
             numAddress = new NumericUpDown();
             _ERROR = new Label();
-            btnReadCh0 = new Button();
+            btnRead = new Button();
             label1 = new Label();
             lbH = new Label();
             lbT = new Label();
@@ -101,16 +101,16 @@ namespace Si7020_I2CS
             _ERROR.Text = "ERROR: Device did Not Respond";
             _ERROR.Visible = false;
             // 
-            // btnReadCh0
+            // btnRead
             // 
-            btnReadCh0.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
-            btnReadCh0.Location = new System.Drawing.Point(335, 24);
-            btnReadCh0.Name = "btnReadCh0";
-            btnReadCh0.Size = new System.Drawing.Size(249, 29);
-            btnReadCh0.TabIndex = 517;
-            btnReadCh0.Text = "Read ";
-            btnReadCh0.UseVisualStyleBackColor = true;
-            btnReadCh0.Click += new System.EventHandler(btnReadCh0_Click);
+            btnRead.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
+            btnRead.Location = new System.Drawing.Point(335, 24);
+            btnRead.Name = "btnRead";
+            btnRead.Size = new System.Drawing.Size(249, 29);
+            btnRead.TabIndex = 517;
+            btnRead.Text = "Read ";
+            btnRead.UseVisualStyleBackColor = true;
+            btnRead.Click += new System.EventHandler(btnRead_Click);
             // 
             // label1
             // 
@@ -196,7 +196,7 @@ namespace Si7020_I2CS
             Controls.Add(lbH);
             Controls.Add(GroupBox1);
             Controls.Add(_ERROR);
-            Controls.Add(btnReadCh0);
+            Controls.Add(btnRead);
             Name = "frmI2CS";
             Text = "Si7020/Si7021 Control Panel";
             FormClosing += new FormClosingEventHandler(frmI2CS_FormClosing);

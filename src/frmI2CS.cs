@@ -138,7 +138,7 @@ namespace Si7020_I2CS
         }
 
 
-        private void btnReadCh0_Click(object sender, EventArgs e)
+        private void btnRead_Click(object sender, EventArgs e)
         {
             ReadSensor();
         }

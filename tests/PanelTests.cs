@@ -110,7 +110,7 @@ namespace Si7020_I2CS.Tests
         {
             WithPanel(new SimulatedComm(56.5, 41.01, 1), f =>
             {
-                f.btnReadCh0.PerformClick();
+                f.btnRead.PerformClick();
 
                 Assert.Equal("56.50", f.lbH.Text);
                 Assert.Equal("41.01", f.lbT.Text);
@@ -124,15 +124,15 @@ namespace Si7020_I2CS.Tests
             RecordingComm com = new RecordingComm(new SimulatedComm(56.5, 41.01, 1));
             WithPanel(com, f =>
             {
-                f.btnReadCh0.PerformClick();
+                f.btnRead.PerformClick();
                 com.Unplugged = true;
-                f.btnReadCh0.PerformClick();
+                f.btnRead.PerformClick();
                 Assert.Equal("56.50", f.lbH.Text);
                 Assert.True(f._ERROR.Visible);
 
                 com.Unplugged = false;
                 f.numAddress.Value = 65;
-                f.btnReadCh0.PerformClick();
+                f.btnRead.PerformClick();
                 Assert.Equal("56.50", f.lbH.Text);
                 Assert.Equal("41.01", f.lbT.Text);
                 Assert.True(f._ERROR.Visible);
