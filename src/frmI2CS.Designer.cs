@@ -24,7 +24,7 @@ namespace Si7020_I2CS
 
         internal GroupBox GroupBox2;
         internal NumericUpDown numAddress;
-        internal Label _ERROR;
+        internal Label lbError;
         internal Button btnRead;
         internal Label label1;
         internal Label lbH;
@@ -43,7 +43,7 @@ namespace Si7020_I2CS
             GroupBox1 = new GroupBox();
             GroupBox2 = new GroupBox();
             numAddress = new NumericUpDown();
-            _ERROR = new Label();
+            lbError = new Label();
             btnRead = new Button();
             label1 = new Label();
             lbH = new Label();
@@ -90,16 +90,16 @@ namespace Si7020_I2CS
             numAddress.TextAlign = HorizontalAlignment.Center;
             numAddress.Value = new decimal(new int[] { 64, 0, 0, 0 });
             // 
-            // _ERROR
+            // lbError
             // 
-            _ERROR.BackColor = System.Drawing.Color.Red;
-            _ERROR.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            _ERROR.Location = new System.Drawing.Point(9, 102);
-            _ERROR.Name = "_ERROR";
-            _ERROR.Size = new System.Drawing.Size(290, 63);
-            _ERROR.TabIndex = 514;
-            _ERROR.Text = "ERROR: Device did Not Respond";
-            _ERROR.Visible = false;
+            lbError.BackColor = System.Drawing.Color.Red;
+            lbError.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            lbError.Location = new System.Drawing.Point(9, 102);
+            lbError.Name = "lbError";
+            lbError.Size = new System.Drawing.Size(290, 63);
+            lbError.TabIndex = 514;
+            lbError.Text = "ERROR: Device did Not Respond";
+            lbError.Visible = false;
             // 
             // btnRead
             // 
@@ -195,7 +195,7 @@ namespace Si7020_I2CS
             Controls.Add(lbT);
             Controls.Add(lbH);
             Controls.Add(GroupBox1);
-            Controls.Add(_ERROR);
+            Controls.Add(lbError);
             Controls.Add(btnRead);
             Name = "frmI2CS";
             Text = "Si7020/Si7021 Control Panel";

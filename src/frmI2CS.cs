@@ -52,7 +52,7 @@ namespace Si7020_I2CS
                 byte Address;
                 byte[] ReadData1;
 
-                _ERROR.Visible = false;
+                lbError.Visible = false;
 
                 Address = GetAddress(false);
 
@@ -87,7 +87,7 @@ namespace Si7020_I2CS
                 }
                 if (!bIsData)
                 {
-                    _ERROR.Visible = true;
+                    lbError.Visible = true;
                 }
 
                 //read temp
@@ -119,14 +119,14 @@ namespace Si7020_I2CS
                 }
                 if (!bIsData)
                 {
-                    _ERROR.Visible = true;
+                    lbError.Visible = true;
                 }
 
             }
             catch
             {
                 // An exception shows the error label too; the next read hides it again.
-                _ERROR.Visible = true;
+                lbError.Visible = true;
             }
            
             return "Error";

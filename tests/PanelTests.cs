@@ -114,7 +114,7 @@ namespace Si7020_I2CS.Tests
 
                 Assert.Equal("56.50", f.lbH.Text);
                 Assert.Equal("41.01", f.lbT.Text);
-                Assert.False(f._ERROR.Visible);
+                Assert.False(f.lbError.Visible);
             });
         }
 
@@ -128,14 +128,14 @@ namespace Si7020_I2CS.Tests
                 com.Unplugged = true;
                 f.btnRead.PerformClick();
                 Assert.Equal("56.50", f.lbH.Text);
-                Assert.True(f._ERROR.Visible);
+                Assert.True(f.lbError.Visible);
 
                 com.Unplugged = false;
                 f.numAddress.Value = 65;
                 f.btnRead.PerformClick();
                 Assert.Equal("56.50", f.lbH.Text);
                 Assert.Equal("41.01", f.lbT.Text);
-                Assert.True(f._ERROR.Visible);
+                Assert.True(f.lbError.Visible);
             });
         }
 
