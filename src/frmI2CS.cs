@@ -50,7 +50,7 @@ namespace Si7020_I2CS
             try
             {
                 byte Address;
-                byte[] ReadData1;
+                byte[] ReadData;
 
                 lbError.Visible = false;
 
@@ -66,16 +66,16 @@ namespace Si7020_I2CS
                 // counts as a miss and leaves lbH unchanged. Ten misses show the error label.
                 while (!bIsData && sendCount < 10)
                 {
-                    ReadData1 = CommObj.Send(new byte[] { Address, 0xe5 }, 2);
-                    if (ReadData1 != null)
+                    ReadData = CommObj.Send(new byte[] { Address, 0xe5 }, 2);
+                    if (ReadData != null)
                     {
-                        if (ReadData1.Length == 2)
+                        if (ReadData.Length == 2)
                         {
                             //got 2 bytes
                             bIsData = true;
 
                             // The first byte is the high byte. Raw 32768 gives 125*0.5-6 = 56.50%.
-                            double readingRH = 125.0 * (double)((ReadData1[0] * 256) + ReadData1[1]) / (double)65536 - 6;
+                            double readingRH = 125.0 * (double)((ReadData[0] * 256) + ReadData[1]) / (double)65536 - 6;
 
                             lbH.Text = readingRH.ToString("F2");
                             break;// Out of the While Loop READ RH
@@ -98,16 +98,16 @@ namespace Si7020_I2CS
 
                 while (!bIsData && sendCount < 10)
                 {
-                    ReadData1 = CommObj.Send(new byte[] { Address, 0xe3 }, 2);
-                    if (ReadData1 != null)
+                    ReadData = CommObj.Send(new byte[] { Address, 0xe3 }, 2);
+                    if (ReadData != null)
                     {
-                        if (ReadData1.Length == 2)
+                        if (ReadData.Length == 2)
                         {
                             //got 2 bytes
                             bIsData = true;
 
                             // Raw 32768 gives 87.86-46.85 = 41.01 C.
-                            double readingTemp = (175.72 * (double)((ReadData1[0] * 256) + ReadData1[1]) / (double)65536) - 46.85;
+                            double readingTemp = (175.72 * (double)((ReadData[0] * 256) + ReadData[1]) / (double)65536) - 46.85;
 
                             lbT.Text = readingTemp.ToString("F2");
                             break;// Out of the While Loop READ Temperature
