@@ -75,7 +75,7 @@ namespace Si7020_I2CS
                             bIsData = true;
 
                             // The first byte is the high byte. Raw 32768 gives 125*0.5-6 = 56.50%.
-                            double readingRH = 125.0 * (double)((ReadData[0] * 256) + ReadData[1]) / (double)65536 - 6;
+                            double readingRH = 125.0 * ((ReadData[0] * 256) + ReadData[1]) / 65536 - 6;
 
                             lbH.Text = readingRH.ToString("F2");
                             break;// Out of the While Loop READ RH
@@ -107,7 +107,7 @@ namespace Si7020_I2CS
                             bIsData = true;
 
                             // Raw 32768 gives 87.86-46.85 = 41.01 C.
-                            double readingTemp = (175.72 * (double)((ReadData[0] * 256) + ReadData[1]) / (double)65536) - 46.85;
+                            double readingTemp = (175.72 * ((ReadData[0] * 256) + ReadData[1]) / 65536) - 46.85;
 
                             lbT.Text = readingTemp.ToString("F2");
                             break;// Out of the While Loop READ Temperature
